@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Camera : MonoBehaviour {
+    public Transform selectTargetObject;
+    public Animation selectAnimatedObject;
+
     /// <summary>
     /// Runs every frame; selectTargetObject must be assigned or both calls throw.
     /// </summary>
