@@ -4,6 +4,7 @@ using UnityEngine;
 var camera = new Camera { selectTargetObject = new Transform(), selectAnimatedObject = new Animation() };
 camera.transform.position = new Vector3(0, 2, -10);
 new SetFPS().Start();
+Time.realDeltaTime = 1f / Application.targetFrameRate;
 float time = 0;
 foreach (var arg in args) {
     var xy = arg.Split(',');

@@ -16,8 +16,8 @@ public class SetFPS : MonoBehaviour {
 	    //target frame rate for devices which support it (iOS and Android)
 	    Application.targetFrameRate = 30;
 	    
-	    //game time advances by a fixed 1/30 s per rendered frame
-	    Time.captureFramerate = 30;
+	    //game time follows real time, not a fixed step per rendered frame
+	    Time.captureFramerate = 0;
 	    
 	    //fixed time step for physics calculation
 	    Time.fixedDeltaTime = 1.0f/30.0f;

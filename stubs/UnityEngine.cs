@@ -61,7 +61,9 @@ namespace UnityEngine {
     public static class Time {
         public static int captureFramerate;
         public static float fixedDeltaTime = 0.02f;
-        public static float deltaTime => captureFramerate > 0 ? 1f / captureFramerate : 0;
+        // The real seconds that the host's current frame took.
+        public static float realDeltaTime;
+        public static float deltaTime => captureFramerate > 0 ? 1f / captureFramerate : realDeltaTime;
     }
 
     public static class Application {

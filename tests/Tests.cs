@@ -6,17 +6,20 @@ public class Tests {
     public void StartSetsThirtyFps() {
         new SetFPS().Start();
         Assert.Equal(30, Application.targetFrameRate);
-        Assert.Equal(30, Time.captureFramerate);
+        Assert.Equal(0, Time.captureFramerate);
         Assert.Equal(1f / 30, Time.fixedDeltaTime);
         Assert.Equal(2, QualitySettings.vSyncCount);
     }
 
-    [Fact]
-    public void UpdateOrbitsAQuarterTurnInThreeSeconds() {
+    [Theory]
+    [InlineData(30)]
+    [InlineData(15)]
+    public void UpdateOrbitsAQuarterTurnInThreeSeconds(int fps) {
         new SetFPS().Start();
+        Time.realDeltaTime = 1f / fps;
         var camera = new Camera { selectTargetObject = new Transform() };
         camera.transform.position = new Vector3(0, 2, -10);
-        for (int frame = 0; frame < 90; frame++) camera.Update();
+        for (int frame = 0; frame < 3 * fps; frame++) camera.Update();
         Assert.Equal(-10, camera.transform.position.x, 2);
         Assert.Equal(0, camera.transform.position.z, 2);
         Assert.Equal(0.98, camera.transform.forward.x, 2);
