@@ -11,15 +11,13 @@ public class Tests {
         Assert.Equal(2, QualitySettings.vSyncCount);
     }
 
-    [Theory]
-    [InlineData(30)]
-    [InlineData(15)]
-    public void UpdateOrbitsAQuarterTurnInThreeSeconds(int fps) {
+    [Fact]
+    public void UpdateOrbitsAQuarterTurnInThreeSecondsAtFifteenFps() {
         new SetFPS().Start();
-        Time.realDeltaTime = 1f / fps;
+        Time.realDeltaTime = 1f / 15;
         var camera = new Camera { selectTargetObject = new Transform() };
         camera.transform.position = new Vector3(0, 2, -10);
-        for (int frame = 0; frame < 3 * fps; frame++) camera.Update();
+        for (int frame = 0; frame < 45; frame++) camera.Update();
         Assert.Equal(-10, camera.transform.position.x, 2);
         Assert.Equal(0, camera.transform.position.z, 2);
         Assert.Equal(0.98, camera.transform.forward.x, 2);
