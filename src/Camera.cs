@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class Camera : MonoBehaviour {
+public class Camera : MonoBehaviour {
     public Transform selectTargetObject;
     public Animation selectAnimatedObject;
 
